@@ -212,6 +212,7 @@ namespace rename
             this.btnRename.Size = new System.Drawing.Size(100, 30);
             this.btnRename.Text = "Rename";
             this.btnRename.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnRename.Click += new System.EventHandler(this.btnRename_Click);
             // 
             // lstResult
             // 
