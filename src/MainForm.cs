@@ -48,7 +48,6 @@ namespace rename
         {
             using (FolderBrowserDialog dialog = new FolderBrowserDialog())
             {
-                dialog.SelectedPath = box.Text;
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
                     box.Text = dialog.SelectedPath;
