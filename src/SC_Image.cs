@@ -68,6 +68,11 @@ namespace rename
                 // count.
                 return exc.Message;
             }
+            finally
+            {  //  釋放影像, 不再鎖住來源檔
+                if (orgImage != null) orgImage.Dispose();
+                targetImage.Dispose();
+            }
             // An empty string means success.
             return "";
         }
