@@ -84,8 +84,8 @@ namespace rename
             // Convert.ToInt16 rounds half to even and throws OverflowException above 32767, which
             // the caller counts as a failure. Example: width 1000 at 33.35% gives 333.5, rounded
             // to 334.
-            nWidth = System.Convert.ToInt16((decimal)orgImage.Size.Width * imgPct / 100);
-            nHeight = System.Convert.ToInt16((decimal)orgImage.Size.Height * imgPct / 100);
+            nWidth = System.Convert.ToInt16(orgImage.Size.Width * imgPct / 100);
+            nHeight = System.Convert.ToInt16(orgImage.Size.Height * imgPct / 100);
             return new Size(nWidth, nHeight);
         }
 
@@ -104,17 +104,17 @@ namespace rename
             // 800x400.
             if ((decimal)maxSize.Width / orgImage.Size.Width > (decimal)maxSize.Height / orgImage.Size.Height)
             {  //  以長度去判斷比例
-                iPct = (decimal)maxSize.Height / (decimal)orgImage.Size.Height;
+                iPct = (decimal)maxSize.Height / orgImage.Size.Height;
                 return new Size(
-                     System.Convert.ToInt16((decimal)orgImage.Size.Width * iPct),
-                     System.Convert.ToInt16((decimal)orgImage.Size.Height * iPct));
+                     System.Convert.ToInt16(orgImage.Size.Width * iPct),
+                     System.Convert.ToInt16(orgImage.Size.Height * iPct));
             }
             else
             {  //  以寬度去判斷比例
-                iPct = (decimal)maxSize.Width / (decimal)orgImage.Size.Width;
+                iPct = (decimal)maxSize.Width / orgImage.Size.Width;
                 return new Size(
-                     System.Convert.ToInt16((decimal)orgImage.Size.Width * iPct),
-                     System.Convert.ToInt16((decimal)orgImage.Size.Height * iPct));
+                     System.Convert.ToInt16(orgImage.Size.Width * iPct),
+                     System.Convert.ToInt16(orgImage.Size.Height * iPct));
             }
         }
 
